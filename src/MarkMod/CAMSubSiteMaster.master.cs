@@ -1,0 +1,3 @@
+public partial class CAMSubSiteMaster : System.Web.UI.MasterPage
+{
+}
