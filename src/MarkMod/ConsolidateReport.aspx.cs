@@ -160,8 +160,66 @@ public partial class ConsolidateReport : System.Web.UI.Page
         clear();
     }
 
+    // the grade whose range holds the percentage
+    string findgrade(DataTable dtgrade, double percent)
+    {
+        foreach (DataRow dr in dtgrade.Rows)
+            if (percent >= Convert.ToDouble(dr["frange"]) && percent <= Convert.ToDouble(dr["trange"]))
+                return dr["grade"].ToString();
+        return "";
+    }
+
     protected void btngo_Click(object sender, EventArgs e)
     {
+        clear();
+        DataTable dtstudent = select("select roll_no, student_name from student where standard_code = ? and batch_year = ? and section = ? order by roll_no", ddstandard.SelectedValue, dropyear.SelectedValue, dropsec.SelectedValue);
+        DataTable dtexam = select("select exam_code, exam_name, max_mark from exam where standard_code = ? and term = ? order by exam_code", ddstandard.SelectedValue, dropterm.SelectedValue);
+        DataTable dtmark = select("select m.roll_no, m.exam_code, m.mark from mark m join student s on s.roll_no = m.roll_no join exam e on e.exam_code = m.exam_code where m.subject_code = ? and e.term = ? and s.standard_code = ? and s.batch_year = ? and s.section = ?", dropsubname.SelectedValue, dropterm.SelectedValue, ddstandard.SelectedValue, dropyear.SelectedValue, dropsec.SelectedValue);
+        if (dtstudent.Rows.Count == 0 || dtmark.Rows.Count == 0)
+        {
+            lblerrormsg.Text = "No Records Found";
+            return;
+        }
+        DataTable dtgrade = select("select grade, frange, trange from grade where school_code = ?", ddschool.SelectedValue);
+        bool grade = dropreportdisplay.SelectedValue == "1";
+        SheetView sheet = FpSpread1.Sheets[0];
+        sheet.RowCount = dtstudent.Rows.Count;
+        sheet.ColumnCount = dtexam.Rows.Count + 4;
+        sheet.ColumnHeader.Cells[0, 0].Text = "S.No";
+        sheet.ColumnHeader.Cells[0, 1].Text = "Roll No";
+        sheet.ColumnHeader.Cells[0, 2].Text = "Student Name";
+        sheet.ColumnHeader.Cells[0, sheet.ColumnCount - 1].Text = "Total";
+        double maxtotal = 0;
+        for (int j = 0; j < dtexam.Rows.Count; j++)
+        {
+            sheet.ColumnHeader.Cells[0, j + 3].Text = dtexam.Rows[j]["exam_name"].ToString();
+            maxtotal += Convert.ToDouble(dtexam.Rows[j]["max_mark"]);
+        }
+        for (int i = 0; i < dtstudent.Rows.Count; i++)
+        {
+            string rollno = dtstudent.Rows[i]["roll_no"].ToString();
+            sheet.Cells[i, 0].Text = (i + 1).ToString();
+            sheet.Cells[i, 1].Text = rollno;
+            sheet.Cells[i, 2].Text = dtstudent.Rows[i]["student_name"].ToString();
+            double total = 0;
+            for (int j = 0; j < dtexam.Rows.Count; j++)
+            {
+                DataRow[] mark = dtmark.Select("roll_no = '" + rollno + "' and exam_code = " + dtexam.Rows[j]["exam_code"]);
+                sheet.Cells[i, j + 3].Text = "";
+                if (mark.Length > 0)
+                {
+                    double value = Convert.ToDouble(mark[0]["mark"]);
+                    total += value;
+                    sheet.Cells[i, j + 3].Text = grade ? findgrade(dtgrade, value * 100 / Convert.ToDouble(dtexam.Rows[j]["max_mark"])) : value.ToString();
+                }
+            }
+            sheet.Cells[i, sheet.ColumnCount - 1].Text = grade ? findgrade(dtgrade, total * 100 / maxtotal) : total.ToString();
+        }
+        FpSpread1.Visible = true;
+        lblexportxl.Visible = true;
+        txtexcelname.Visible = true;
+        g1btnexcel.Visible = true;
+        g1btnprint.Visible = true;
     }
 
     protected void g1btnexcel_OnClick(object sender, EventArgs e)
