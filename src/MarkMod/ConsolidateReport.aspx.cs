@@ -224,9 +224,24 @@ public partial class ConsolidateReport : System.Web.UI.Page
 
     protected void g1btnexcel_OnClick(object sender, EventArgs e)
     {
+        string reportname = txtexcelname.Text.Trim();
+        if (reportname == "")
+        {
+            lblerrormsg.Text = "Please Enter Your Report Name";
+            return;
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportname + ".xlsx\"");
+        FpSpread1.SaveExcel(Response.OutputStream);
+        Response.End();
     }
 
     protected void g1btnprint_OnClick(object sender, EventArgs e)
     {
+        string degreedetails = ddschool.SelectedItem.Text + "@" + lbl.Text + "@Year : " + dropyear.SelectedItem.Text + "   Standard : " + ddstandard.SelectedItem.Text
+            + "   Term : " + dropterm.SelectedItem.Text + "   Sec : " + dropsec.SelectedItem.Text + "   Subject : " + dropsubname.SelectedItem.Text;
+        Printcontrol.loadspreaddetails(FpSpread1, degreedetails);
+        Printcontrol.Visible = true;
     }
 }
