@@ -9,9 +9,7 @@ public class ExportPrintTests
     // Go on Green Valley School, 2026, State, VI, term 1, section A, Maths
     static async Task<Browser> Report()
     {
-        Browser page = await Browser.Open();
-        await page.Change("ddschooltype", "State");
-        await page.Change("dropsubname", "102");
+        Browser page = await GoTests.Choose();
         await page.Click("btngo");
         return page;
     }

@@ -4,7 +4,7 @@ using Xunit;
 public class GoTests
 {
     // Green Valley School, 2026, State, VI, term 1, section A, Maths
-    static async Task<Browser> Choose(string section = "A")
+    internal static async Task<Browser> Choose(string section = "A")
     {
         Browser page = await Browser.Open();
         await page.Change("ddschooltype", "State");
