@@ -239,9 +239,9 @@ public partial class ConsolidateReport : System.Web.UI.Page
 
     protected void g1btnprint_OnClick(object sender, EventArgs e)
     {
-        string degreedetails = ddschool.SelectedItem.Text + "@" + lbl.Text + "@Year : " + dropyear.SelectedItem.Text + "   Standard : " + ddstandard.SelectedItem.Text
+        string heading = ddschool.SelectedItem.Text + "@" + lbl.Text + "@Year : " + dropyear.SelectedItem.Text + "   Standard : " + ddstandard.SelectedItem.Text
             + "   Term : " + dropterm.SelectedItem.Text + "   Sec : " + dropsec.SelectedItem.Text + "   Subject : " + dropsubname.SelectedItem.Text;
-        Printcontrol.loadspreaddetails(FpSpread1, degreedetails);
+        Printcontrol.loadspreaddetails(FpSpread1, heading);
         Printcontrol.Visible = true;
     }
 }

@@ -7,10 +7,10 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
     protected Label lblheading;
     protected Table tblprint;
 
-    // degreedetails: the heading's lines, separated by '@'; then the spread's header and rows.
-    public void loadspreaddetails(FpSpread fpspread, string degreedetails)
+    // The heading's lines, separated by '@'; then the spread's header and rows.
+    public void loadspreaddetails(FpSpread fpspread, string heading)
     {
-        lblheading.Text = HttpUtility.HtmlEncode(degreedetails).Replace("@", "<br />");
+        lblheading.Text = HttpUtility.HtmlEncode(heading).Replace("@", "<br />");
         SheetView sheet = fpspread.Sheets[0];
         for (int r = -1; r < sheet.RowCount; r++)
         {
